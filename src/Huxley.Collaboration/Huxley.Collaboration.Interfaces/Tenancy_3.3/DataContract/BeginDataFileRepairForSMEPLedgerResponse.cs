@@ -1,0 +1,6 @@
+namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
+{
+    public class BeginDataFileRepairForSMEPLedgerResponse : OperationStatusResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
+{
+    public enum AllocateSlotRequestType
+    {
+        Unspecified,
+
+        ForMerge
+    }
+}

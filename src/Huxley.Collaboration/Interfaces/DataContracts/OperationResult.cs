@@ -1,0 +1,13 @@
+namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
+{
+    public enum OperationResult
+    {
+        Failed,
+
+        Succeeded,
+
+        PartiallySucceeded,
+
+        UnexpectedException
+    }
+}

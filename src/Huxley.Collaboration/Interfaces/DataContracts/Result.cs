@@ -1,0 +1,8 @@
+namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
+{
+    public enum Result
+    {
+        Failed,
+        Succeeded
+    }
+}

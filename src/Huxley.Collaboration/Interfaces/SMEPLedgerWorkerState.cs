@@ -1,0 +1,14 @@
+namespace VALNEVIK.Huxley.Collaboration.Interfaces
+{
+    public enum SMEPLedgerWorkerState
+    {
+        NotStarted,
+        SeedingLedger,
+        SettingInitialAccountingPropertyValues,
+        FederatingTenants,
+        RemovingTenants,
+        ActivatingLedger,
+        SettingCompanyName,
+        TaskCompleted
+    }
+}

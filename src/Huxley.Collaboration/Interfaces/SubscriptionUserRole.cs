@@ -1,0 +1,9 @@
+namespace VALNEVIK.Huxley.Collaboration.Interfaces
+{
+    public enum SubscriptionUserRole
+    {
+        Unauthorised,
+        User,
+        UserAdministrator
+    }
+}

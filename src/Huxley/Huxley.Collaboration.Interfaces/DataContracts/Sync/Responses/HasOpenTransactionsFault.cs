@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
+{
+    public class HasOpenTransactionsFault { }
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
+{
+    [CollectionDataContract]
+    public class ListOfCloudFilesType : List<CloudFile>
+    {
+    }
+}

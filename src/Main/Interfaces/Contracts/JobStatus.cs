@@ -1,0 +1,14 @@
+namespace VALNEVIK.Huxley.Collaboration.Interfaces
+{
+    public enum JobStatus
+    {
+        None,
+        NotReady,
+        DownloadingBatches,
+        ApplyingBatches,
+        CheckingInFile,
+        Ready,
+        Failed,
+        FailedToOpen
+    }
+}

@@ -1,0 +1,10 @@
+namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
+{
+    public class SyncAuthenticationFault : ValnevikSyncFault
+    {
+        public SyncAuthenticationFault() { }
+        public SyncAuthenticationFault(string message) : base(message)
+        {
+        }
+    }
+}

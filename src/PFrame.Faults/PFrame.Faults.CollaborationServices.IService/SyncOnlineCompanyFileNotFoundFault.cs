@@ -1,0 +1,10 @@
+namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
+{
+    public class SyncOnlineCompanyFileNotFoundFault : ValnevikSyncFault
+    {
+        public SyncOnlineCompanyFileNotFoundFault() { }
+        public SyncOnlineCompanyFileNotFoundFault(string message) : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
+{
+    public class SyncClientPollingThresholdExceededFault : ValnevikSyncFault
+    {
+        public SyncClientPollingThresholdExceededFault()
+        {
+        }
+
+        public SyncClientPollingThresholdExceededFault(string message) : base(message)
+        {
+        }
+    }
+}
