@@ -4,6 +4,7 @@ using VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts;
 
 namespace VALNEVIK.Huxley.Collaboration.Interfaces
 {
+    [ServiceContract]
     public interface ILedgerMigrationServiceDan
     {
         [OperationContract]

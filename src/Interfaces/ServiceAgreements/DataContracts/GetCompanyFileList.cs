@@ -17,10 +17,10 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
         }
 
         [DataMember]
-        public ListData Data { get; }
+        public ListData Data { get; private set; }
 
         [DataMember]
-        public Pagination Paging { get; }
+        public Pagination Paging { get; private set; }
 
         [DataContract]
         public class ListData

@@ -12,9 +12,9 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.Extensions
                 SerialNumber = sblAsset.SerialNumber,
                 NumberOfConcurrentUsers = sblAsset.NumberOfUsers.GetValueOrDefault(),
                 ComplianceRegion = sblAsset.ComplianceRegion.ToUpper() == "AUS"
-                    ? (int)Region.Australia
+                    ? (int)ComplianceRegionCode.AU
                     : sblAsset.ComplianceRegion.ToUpper() == "NEW"
-                        ? (int)Region.NewZealand
+                        ? (int)ComplianceRegionCode.NZ
                         : throw new ArgumentException("Invalid ComplianceRegion: " + sblAsset.ComplianceRegion),
                 ListOfAdminUsers = MapAdminUsers(sblAsset.ListOfAdminUsers),
                 ListOfEntitlements = MapEntitlements(sblAsset.ListOfEntitlements)

@@ -8,7 +8,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
     /// list of businesses 
     /// </summary>
     [DataContract]
-    public class BusinessListEntry
+    public class GetBusinessListEntry
     {
         [DataMember]
         public Guid DataFileId { get; set; }

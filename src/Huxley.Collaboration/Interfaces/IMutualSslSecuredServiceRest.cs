@@ -1,0 +1,9 @@
+using System.ServiceModel;
+
+namespace VALNEVIK.Huxley.Collaboration.Interfaces
+{
+    [ServiceContract]
+    public interface IMutualSslSecuredServiceRest
+    {
+    }
+}
