@@ -3,7 +3,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces
     internal class SynchContextSingleThread : ISynchronizationContextBehaviour
     {
         private readonly object _synchRoot = new object();
-        private volatile bool _enabled;
+        private volatile bool _enabled = true;
 
         public void Wait()
         {

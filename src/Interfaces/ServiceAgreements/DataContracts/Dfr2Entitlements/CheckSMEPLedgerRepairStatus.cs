@@ -2,6 +2,7 @@ using System.Runtime.Serialization;
 
 namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
 {
+    [DataContract]
     public class CheckSMEPLedgerRepairStatusResponse : OperationStatusResponse
     {
         [DataMember]

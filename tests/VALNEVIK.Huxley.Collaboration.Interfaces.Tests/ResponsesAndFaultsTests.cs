@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.Serialization.Json;
+using System.ServiceModel;
+using System.Text;
+using VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts;
+using Xunit;
+
+namespace VALNEVIK.Huxley.Collaboration.Interfaces.Tests
+{
+    public class ResponsesAndFaultsTests
+    {
+        private static string Json<T>(T value)
+        {
+            using (var stream = new MemoryStream())
+            {
+                new DataContractJsonSerializer(typeof(T)).WriteObject(stream, value);
+                return Encoding.UTF8.GetString(stream.ToArray());
+            }
+        }
+
+        [Fact]
+        public void StatusCodesGoOutByName()
+        {
+            Assert.Contains("\"SMEPRepairStatus\":\"CopyingLedgerDb\"",
+                Json(new CheckSMEPLedgerRepairStatusResponse { SMEPRepairStatus = DFRStatus.CopyingLedgerDb }));
+            Assert.Contains("\"RepairStatus\":\"GeneratingMyox\"",
+                Json(new CheckCompanyFileRepairStatusResponse { RepairStatus = DFRStatus.GeneratingMyox }));
+
+            var seed = new SeedLedgerResponse { OperationStateCode = SeedLedgerOperationState.Completed, OperationResultCode = OperationResult.PartiallySucceeded };
+            seed.OperationResults.Add(new SeedLedgerResult { ResultCode = Result.Succeeded, ResultStateCode = SeedLedgerResultState.ProcessingTenantRecords });
+            var json = Json(seed);
+            Assert.Contains("\"OperationStateCode\":\"Completed\"", json);
+            Assert.Contains("\"OperationResultCode\":\"PartiallySucceeded\"", json);
+            Assert.Contains("\"ResultCode\":\"Succeeded\"", json);
+            Assert.Contains("\"ResultStateCode\":\"ProcessingTenantRecords\"", json);
+        }
+
+        [Fact]
+        public void CompanyFileSummaryMapsEachDisplayInfo()
+        {
+            var dataFileGuid = Guid.NewGuid();
+            var response = new GetCompanyFileSummaryListResponse(new List<PublicApiCloudFileDisplayInfo>
+            {
+                new PublicApiCloudFileDisplayInfo { CompanyName = "Clearwater", DataFileGuid = dataFileGuid, RegionCode = 64, HasAdminRights = true },
+                new PublicApiCloudFileDisplayInfo { CompanyName = "Sandbar" }
+            });
+
+            var summaries = response.CloudFileSummaryInfo;
+            Assert.Equal(new[] { "Clearwater", "Sandbar" }, summaries.Select(s => s.CompanyName));
+            Assert.Equal(dataFileGuid, summaries[0].DataFileGuid);
+            Assert.Equal(64, summaries[0].RegionCode);
+            Assert.True(summaries[0].HasAdminRights);
+            Assert.Equal(Guid.Empty, summaries[1].DataFileGuid);
+            Assert.Equal(0, summaries[1].RegionCode);
+            Assert.False(summaries[1].HasAdminRights);
+            Assert.Empty(new GetCompanyFileSummaryListResponse().CloudFileSummaryInfo);
+        }
+
+        [Fact]
+        public void CompanyFileListRefusesNullPaging()
+        {
+            var error = Assert.Throws<ArgumentNullException>(() => new GetCompanyFileListResponse(new GetCompanyFileListResponse.ListData(), null));
+            Assert.Equal("paging", error.ParamName);
+        }
+
+        [Fact]
+        public void CloudFileDisplayInfoEqualityAgreesWithHashCode()
+        {
+            Func<CloudFileDisplayInfo> create = () => new CloudFileDisplayInfo
+            {
+                Id = new Guid("44444444-4444-4444-4444-444444444444"), DisplayName = "Clearwater", SerialNumber = "612345", RegionCode = 61,
+                CheckInOutDateTime = new DateTimeOffset(2026, 1, 2, 3, 4, 5, TimeSpan.Zero), Status = CompanyFileStatus.Active
+            };
+            var left = create();
+            var right = create();
+
+            Assert.True(left.Equals(right));
+            Assert.True(left == right);
+            Assert.False(left != right);
+            Assert.Equal(left.GetHashCode(), right.GetHashCode());
+
+            right.RegionCode = 64;
+            Assert.False(left.Equals((object)right));
+            Assert.True(left != right);
+            Assert.NotEqual(left.GetHashCode(), right.GetHashCode());
+
+            Assert.False(left == null);
+            Assert.True((CloudFileDisplayInfo)null == null);
+            Assert.False(left.Equals(new PublicApiCloudFileDisplayInfo { Id = left.Id }));
+        }
+
+        [Fact]
+        public void FaultExceptionsCarryDetailAndReasonIntoTheMessageFault()
+        {
+            var create = new CreateCompanyFileFaultException(CreateCompanyFileFault.DuplicateDisplayName, "name taken", new FaultCode("Sender")).CreateMessageFault();
+            Assert.Equal("name taken", create.Reason.GetMatchingTranslation().Text);
+            Assert.Equal("Sender", create.Code.Name);
+            Assert.Equal(CreateCompanyFileFault.DuplicateDisplayName, create.GetDetail<CreateCompanyFileFault>());
+
+            var location = new ServiceLocationNotFoundFaultException(new ServiceLocationNotFoundFault("no location for 612345")).CreateMessageFault();
+            Assert.Equal("no location for 612345", location.Reason.GetMatchingTranslation().Text);
+            Assert.Equal("no location for 612345", location.GetDetail<ServiceLocationNotFoundFault>().Message);
+
+            var open = new HasOpenTransactionsFaultException("transactions are open").CreateMessageFault();
+            Assert.Equal("transactions are open", open.Reason.GetMatchingTranslation().Text);
+            Assert.NotNull(open.GetDetail<HasOpenTransactionsFault>());
+        }
+    }
+}
