@@ -13,7 +13,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.Tests
         private const string Message =
             "<SiebelMessage MessageId='1' xmlns='http://valnevik.com.au/Collaboration/2011/03'><ListOfAsset>" +
             "<Asset><NumberOfUsers>3</NumberOfUsers><ComplianceRegion>aus</ComplianceRegion><SerialNumber>612345</SerialNumber>" +
-            "<ListOfEntitlements><Entitlement><EntitlementId>E1</EntitlementId><EntitlementName>AccountRight Plus</EntitlementName>" +
+            "<ListOfEntitlements><Entitlement><EntitlementId>E1</EntitlementId><EntitlementName>Lunar Plus</EntitlementName>" +
             "<EntitlementStatus>Active</EntitlementStatus><Quantity>2</Quantity><ReservedByCDFId>7</ReservedByCDFId>" +
             "<EndDate>12/31/2027</EndDate><GracePeriodEndDate>01/31/2028</GracePeriodEndDate>" +
             "<ListOfCloudFiles><CloudFile><CDFId>7</CDFId><ListOfFileUsers>" +
@@ -47,7 +47,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.Tests
 
             var entitlement = asset.ListOfEntitlements[0];
             Assert.Equal("E1", entitlement.Id);
-            Assert.Equal("AccountRight Plus", entitlement.Name);
+            Assert.Equal("Lunar Plus", entitlement.Name);
             Assert.Equal("Active", entitlement.Status);
             Assert.Equal(2, entitlement.Quantity);
             Assert.Equal(7, entitlement.ReservedByCDFId);
