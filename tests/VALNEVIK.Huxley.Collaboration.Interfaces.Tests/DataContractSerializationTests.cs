@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.ServiceModel;
 using System.Text;
-using VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts;
 using Xunit;
 
 namespace VALNEVIK.Huxley.Collaboration.Interfaces.Tests

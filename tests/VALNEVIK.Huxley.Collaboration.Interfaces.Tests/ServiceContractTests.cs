@@ -5,7 +5,6 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using VALNEVIK.Huxley.Collaboration.Interfaces;
 using VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts;
 using Xunit;
 
