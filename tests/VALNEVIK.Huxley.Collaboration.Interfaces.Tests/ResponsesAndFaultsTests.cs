@@ -60,6 +60,22 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.Tests
         }
 
         [Fact]
+        public void PublicApiCloudFileDisplayInfoKeepsTheDatabaseCredentialsOut()
+        {
+            var json = Json(new PublicApiCloudFileDisplayInfo
+            {
+                DisplayName = "Clearwater", DatabaseName = "ledger-612345", DataCentreLocationCode = "service2",
+                DatabaseUser = "user-1", DatabasePassword = "pw-1"
+            });
+
+            Assert.Contains("\"DisplayName\":\"Clearwater\"", json);
+            Assert.Contains("\"DatabaseName\":\"ledger-612345\"", json);
+            Assert.Contains("\"DataCentreLocationCode\":\"service2\"", json);
+            Assert.DoesNotContain("DatabaseUser", json);
+            Assert.DoesNotContain("DatabasePassword", json);
+        }
+
+        [Fact]
         public void CompanyFileListRefusesNullPaging()
         {
             var error = Assert.Throws<ArgumentNullException>(() => new GetCompanyFileListResponse(new GetCompanyFileListResponse.ListData(), null));

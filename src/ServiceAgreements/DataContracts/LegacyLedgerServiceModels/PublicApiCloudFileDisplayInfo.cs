@@ -6,6 +6,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
     /// <summary>
     /// The cloud file display info.
     /// </summary>
+    [DataContract]
     public class PublicApiCloudFileDisplayInfo : CloudFileDisplayInfo
     {
         /// <summary>
