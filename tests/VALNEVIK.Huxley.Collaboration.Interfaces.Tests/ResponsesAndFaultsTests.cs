@@ -38,6 +38,45 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.Tests
             Assert.Contains("\"ResultStateCode\":\"ProcessingTenantRecords\"", json);
         }
 
+        private static T RoundTrip<T>(T value)
+        {
+            using (var stream = new MemoryStream(Encoding.UTF8.GetBytes(Json(value))))
+            {
+                return (T)new DataContractJsonSerializer(typeof(T)).ReadObject(stream);
+            }
+        }
+
+        [Fact]
+        public void ResponsesKeepTheirValuesWhenAClientReadsThem()
+        {
+            var end = new EndMigrationResponse
+            {
+                OperationResultCode = OperationResult.PartiallySucceeded, OperationStateCode = EndMigrationOperationState.Completed, ValidationResultCode = ValidationResult.Valid,
+                ValidationResults = new List<ValidationOperationResult> { new ValidationOperationResult { ResultCode = Result.Succeeded, ValidationStateCode = ValidationState.ValidatingLedgerIsSMEP } }
+            };
+            end.OperationResults.Add(new EndMigrationResult
+            {
+                ResultCode = Result.Succeeded, LedgerStatusCode = CompanyFileStatus.Active,
+                LedgerDeletionStateCode = LedgerDeletionState.FlaggingLedgerForDeletion, LedgerActivateStateCode = LedgerActivateState.AssigningNewSqlPassword
+            });
+            end = RoundTrip(end);
+            Assert.Equal(OperationResult.PartiallySucceeded, end.OperationResultCode);
+            Assert.Equal(EndMigrationOperationState.Completed, end.OperationStateCode);
+            Assert.Equal(ValidationResult.Valid, end.ValidationResultCode);
+            Assert.Equal(Result.Succeeded, end.ValidationResults[0].ResultCode);
+            Assert.Equal(ValidationState.ValidatingLedgerIsSMEP, end.ValidationResults[0].ValidationStateCode);
+            var result = end.OperationResults.Single();
+            Assert.Equal(Result.Succeeded, result.ResultCode);
+            Assert.Equal(CompanyFileStatus.Active, result.LedgerStatusCode);
+            Assert.Equal(LedgerDeletionState.FlaggingLedgerForDeletion, result.LedgerDeletionStateCode);
+            Assert.Equal(LedgerActivateState.AssigningNewSqlPassword, result.LedgerActivateStateCode);
+
+            Assert.Equal(7, RoundTrip(new SetMaintenanceModeResponse { CurrentStatus = 7 }).CurrentStatus);
+
+            var business = RoundTrip(new GetBusinessListResponse(new List<BusinessListEntry> { new BusinessListEntry { CompanyName = "Clearwater" } }));
+            Assert.Equal("Clearwater", business.BusinessListEntries.Single().CompanyName);
+        }
+
         [Fact]
         public void CompanyFileSummaryMapsEachDisplayInfo()
         {

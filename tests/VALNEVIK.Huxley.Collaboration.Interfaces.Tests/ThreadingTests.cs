@@ -18,6 +18,8 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.Tests
             {
                 StartProcessWhenReady(doWork);
             }
+
+            public int Queued => Count;
         }
 
         private class Worker : WorkerRoleProcessingContext
@@ -90,6 +92,32 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.Tests
                 context.Process(context.CancelAll);
                 context.Process(() => ranAfterCancel = true);
 
+                Assert.False(ranAfterCancel);
+            }
+        }
+
+        [Fact]
+        public void CancelAllFromAnotherThreadLetsEveryWaiterGo()
+        {
+            foreach (var workers in new[] { 1, 2 })
+            {
+                var context = new Context(SynchronizationContextFactory.CreateMultiThread(workers));
+                var holding = new CountdownEvent(workers);
+                var finish = new ManualResetEventSlim();
+                var ranAfterCancel = false;
+                var holders = Enumerable.Range(0, workers).Select(_ => new Thread(() => context.Process(() => { holding.Signal(); finish.Wait(); })) { IsBackground = true }).ToList();
+                var waiters = Enumerable.Range(0, 2).Select(_ => new Thread(() => context.Process(() => ranAfterCancel = true)) { IsBackground = true }).ToList();
+
+                holders.ForEach(t => t.Start());
+                holding.Wait();
+                waiters.ForEach(t => t.Start());
+                while (context.Queued < workers + waiters.Count) Thread.Sleep(10);
+                Thread.Sleep(100);
+
+                context.CancelAll();
+                finish.Set();
+
+                Assert.All(holders.Concat(waiters), t => Assert.True(t.Join(5000)));
                 Assert.False(ranAfterCancel);
             }
         }

@@ -816,7 +816,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
         public string ResultCodeString
         {
             get => Enum.GetName(typeof(OperationResult), this.OperationResultCode);
-            private set { }
+            private set => this.OperationResultCode = (OperationResult)Enum.Parse(typeof(OperationResult), value);
         }
 
         [DataMember]
@@ -831,7 +831,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
         public string ValidationResultCodeString
         {
             get => Enum.GetName(typeof(ValidationResult), this.ValidationResultCode);
-            private set { }
+            private set => this.ValidationResultCode = (ValidationResult)Enum.Parse(typeof(ValidationResult), value);
         }
 
         [DataMember]
@@ -847,7 +847,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
         public string ValidationStateCodeString
         {
             get => Enum.GetName(typeof(ValidationState), this.ValidationStateCode);
-            private set { }
+            private set => this.ValidationStateCode = (ValidationState)Enum.Parse(typeof(ValidationState), value);
         }
     }
 
@@ -954,7 +954,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
         public string OperationStateCodeString
         {
             get => Enum.GetName(typeof(EndMigrationOperationState), this.OperationStateCode);
-            private set { }
+            private set => this.OperationStateCode = (EndMigrationOperationState)Enum.Parse(typeof(EndMigrationOperationState), value);
         }
 
         [DataMember]

@@ -35,7 +35,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
         public string LedgerStatusString
         {
             get { return System.Enum.GetName(typeof(CompanyFileStatus), LedgerStatusCode); }
-            private set { }
+            private set { LedgerStatusCode = (CompanyFileStatus)System.Enum.Parse(typeof(CompanyFileStatus), value); }
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
         public string LedgerDeletionStateCodeString
         {
             get { return System.Enum.GetName(typeof(LedgerDeletionState), LedgerDeletionStateCode); }
-            private set { }
+            private set { LedgerDeletionStateCode = (LedgerDeletionState)System.Enum.Parse(typeof(LedgerDeletionState), value); }
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
         public string LedgerActivateStateCodeString
         {
             get { return System.Enum.GetName(typeof(LedgerActivateState), LedgerActivateStateCode); }
-            private set { }
+            private set { LedgerActivateStateCode = (LedgerActivateState)System.Enum.Parse(typeof(LedgerActivateState), value); }
         }
     }
 }

@@ -33,7 +33,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces
 
         public void ReleaseAll()
         {
-            ReleaseOne();
+            if (_enabled) _lock.Release(int.MaxValue - _lock.CurrentCount); // let every waiting thread go
             _enabled = false; // disable everything
         }
     }

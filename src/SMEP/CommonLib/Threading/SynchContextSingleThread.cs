@@ -2,17 +2,17 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces
 {
     internal class SynchContextSingleThread : ISynchronizationContextBehaviour
     {
-        private readonly object _synchRoot = new object();
+        private readonly System.Threading.SemaphoreSlim _synchRoot = new System.Threading.SemaphoreSlim(1);
         private volatile bool _enabled = true;
 
         public void Wait()
         {
-            if (_enabled) System.Threading.Monitor.Enter(_synchRoot);
+            if (_enabled) _synchRoot.Wait();
         }
 
         public void ReleaseOne()
         {
-            if (_enabled) System.Threading.Monitor.Exit(_synchRoot);
+            if (_enabled) _synchRoot.Release();
         }
 
         public void Dispose()
@@ -21,7 +21,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces
 
         public void ReleaseAll()
         {
-            ReleaseOne();
+            if (_enabled) _synchRoot.Release(int.MaxValue - _synchRoot.CurrentCount); // let every waiting thread go
             _enabled = false; // disable everything
         }
     }

@@ -68,8 +68,8 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces
         /// </summary>
         public void CancelAll()
         {
-            SynchContext.ReleaseAll();
             _releaseAndCancelAll = true; // To stop releasing threads one by one in the finally section of StartProcessWhenReady()
+            SynchContext.ReleaseAll();
         }
 
         public void Dispose()

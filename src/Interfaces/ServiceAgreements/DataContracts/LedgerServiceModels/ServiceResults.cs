@@ -14,7 +14,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
         public string ResultCodeString
         {
             get { return System.Enum.GetName(typeof(Result), ResultCode); }
-            private set { } //required for de-serialization
+            private set { ResultCode = (Result)System.Enum.Parse(typeof(Result), value); } //required for de-serialization
         }
 
         [DataMember]

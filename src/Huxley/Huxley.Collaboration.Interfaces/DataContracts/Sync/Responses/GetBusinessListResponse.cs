@@ -9,13 +9,13 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
     [DataContract]
     public class GetBusinessListResponse: OperationStatusResponse
     {
-        private readonly IList<BusinessListEntry> _businessListEntries;
+        private IList<BusinessListEntry> _businessListEntries;
         public GetBusinessListResponse(IList<BusinessListEntry> list = null)
         {
             _businessListEntries = list ?? new List<BusinessListEntry>();
         }
 
         [DataMember]
-        public IList<BusinessListEntry> BusinessListEntries {  get { return _businessListEntries; } }
+        public IList<BusinessListEntry> BusinessListEntries {  get { return _businessListEntries; } private set { _businessListEntries = value; } }
     }
 }

@@ -13,6 +13,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
         /// <summary>
         /// The company file status code, after the SetMaintenanceMode request has been executed.
         /// </summary>
+        [DataMember]
         public int CurrentStatus { get; set; }
 
     }
