@@ -800,8 +800,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
         /// </summary>
         public MigrationOperationResponse()
         {
-            var emptyGuid = Guid.Empty;
-            this.RequestId = emptyGuid.ToString();
+            this.RequestId = Guid.Empty.ToString();
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
                     {
                         CompanyName = item.CompanyName,
                         DataFileGuid = item.DataFileGuid.GetValueOrDefault(),
-                        RegionCode = item?.RegionCode ?? default(int),
+                        RegionCode = item.RegionCode ?? default(int),
                         HasAdminRights = item.HasAdminRights,
                     };
                     _cloudFileSummaryInfo.Add(cloudInfo);

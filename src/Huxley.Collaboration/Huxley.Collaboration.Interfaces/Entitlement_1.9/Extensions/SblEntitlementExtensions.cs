@@ -7,7 +7,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.Extensions
     {
         public static Asset TransformToCollabAsset(this SblAsset sblAsset)
         {
-            var asset = new Asset
+            return new Asset
             {
                 SerialNumber = sblAsset.SerialNumber,
                 NumberOfConcurrentUsers = sblAsset.NumberOfUsers.GetValueOrDefault(),
@@ -19,7 +19,6 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.Extensions
                 ListOfAdminUsers = MapAdminUsers(sblAsset.ListOfAdminUsers),
                 ListOfEntitlements = MapEntitlements(sblAsset.ListOfEntitlements)
             };
-            return asset;
         }
 
         private static ListOfUsersType MapAdminUsers(SblListOfAdminUsers sblAdminUsers)
@@ -47,12 +46,8 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.Extensions
                     Name = sblEntitlement.EntitlementName,
                     Status = sblEntitlement.EntitlementStatus,
                     Quantity = sblEntitlement.Quantity.GetValueOrDefault(),
-                    EndDate = sblEntitlement.EndDate == null 
-                        ? (DateTime?)null 
-                        : sblEntitlement.EndDate.Value,
-                    GracePeriodEndDate = sblEntitlement.GracePeriodEndDate == null
-                        ? (DateTime?)null
-                        : sblEntitlement.GracePeriodEndDate.Value,
+                    EndDate = sblEntitlement.EndDate,
+                    GracePeriodEndDate = sblEntitlement.GracePeriodEndDate,
                     ListOfCloudFiles = MapCloudFiles(sblEntitlement.ListOfCloudFiles),
                     ReservedByCDFId = sblEntitlement.ReservedByCDFId
                 };

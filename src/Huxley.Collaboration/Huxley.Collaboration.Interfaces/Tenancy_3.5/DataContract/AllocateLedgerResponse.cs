@@ -9,8 +9,7 @@ namespace VALNEVIK.Huxley.Collaboration.Interfaces.DataContracts
     {
         public AllocateLedgerResponse()
         {
-            var empty = Guid.Empty;
-            RequestId = empty.ToString();
+            RequestId = Guid.Empty.ToString();
             ValidationResults = new List<ValidationOperationResult2>();
         }
 
